@@ -153,6 +153,7 @@ namespace GaldaRen.BulkCommandService {
         public BulkCommandServiceClient() {
         }
         
+#if NETFRAMEWORK
         public BulkCommandServiceClient(string endpointConfigurationName) : 
                 base(endpointConfigurationName) {
         }
@@ -165,6 +166,7 @@ namespace GaldaRen.BulkCommandService {
                 base(endpointConfigurationName, remoteAddress) {
         }
         
+#endif
         public BulkCommandServiceClient(System.ServiceModel.Channels.Binding binding, System.ServiceModel.EndpointAddress remoteAddress) : 
                 base(binding, remoteAddress) {
         }
@@ -289,5 +291,201 @@ namespace GaldaRen.BulkCommandService {
         
         [System.Runtime.Serialization.EnumMemberAttribute()]
         AutoMap = 5,
+    }
+
+    [System.Runtime.Serialization.DataContractAttribute()]
+    public class BaseCommand {
+    }
+
+    [System.Runtime.Serialization.DataContractAttribute()]
+    public class DisableUserFeatureCommand : BaseCommand {
+    }
+
+    [System.Runtime.Serialization.DataContractAttribute()]
+    public class EnableUserFeatureCommand : BaseCommand {
+    }
+
+    [System.Runtime.Serialization.DataContractAttribute()]
+    public class ActivateUserCommand : BaseCommand {
+    }
+
+    [System.Runtime.Serialization.DataContractAttribute()]
+    public class ConvertUserCommand : BaseCommand {
+    }
+
+    [System.Runtime.Serialization.DataContractAttribute()]
+    public class CreateUserCommand : BaseCommand {
+    }
+
+    [System.Runtime.Serialization.DataContractAttribute()]
+    public class DeactivateUserCommand : BaseCommand {
+    }
+
+    [System.Runtime.Serialization.DataContractAttribute()]
+    public class SetChangePasswordNextLogonCommand : BaseCommand {
+    }
+
+    [System.Runtime.Serialization.DataContractAttribute()]
+    public class SetManagerCommand : BaseCommand {
+    }
+
+    [System.Runtime.Serialization.DataContractAttribute()]
+    public class SetPasswordCommand : BaseCommand {
+    }
+
+    [System.Runtime.Serialization.DataContractAttribute()]
+    public class SetPersonaCommand : BaseCommand {
+    }
+
+    [System.Runtime.Serialization.DataContractAttribute()]
+    public class UnlockUserCommand : BaseCommand {
+    }
+
+    [System.Runtime.Serialization.DataContractAttribute()]
+    public class ObjectIdentity {
+    }
+
+    [System.Runtime.Serialization.DataContractAttribute()]
+    public class SetOwnerCommand : BaseCommand {
+    }
+
+    [System.Runtime.Serialization.DataContractAttribute()]
+    public class AddEmailAliasCommand : BaseCommand {
+    }
+
+    [System.Runtime.Serialization.DataContractAttribute()]
+    public class DisableOutOfOfficeCommand : BaseCommand {
+    }
+
+    [System.Runtime.Serialization.DataContractAttribute()]
+    public class EnableOutOfOfficeCommand : BaseCommand {
+    }
+
+    [System.Runtime.Serialization.DataContractAttribute()]
+    public class PrimaryEmailCommand : BaseCommand {
+    }
+
+    [System.Runtime.Serialization.DataContractAttribute()]
+    public class RemoveEmailAliasCommand : BaseCommand {
+    }
+
+    [System.Runtime.Serialization.DataContractAttribute()]
+    public class AddressBookVisibilityCommand : BaseCommand {
+    }
+
+    [System.Runtime.Serialization.DataContractAttribute()]
+    public class BartRoleCommand : BaseCommand {
+    }
+
+    [System.Runtime.Serialization.DataContractAttribute()]
+    public class AuthorizeUserRequestLocalAdminTimeSlotCommand : BaseCommand {
+    }
+
+    [System.Runtime.Serialization.DataContractAttribute()]
+    public class ResourceAuthorizationCommand : BaseCommand {
+    }
+
+    [System.Runtime.Serialization.DataContractAttribute()]
+    public class SettMobileAppAuthenticationCommand : BaseCommand {
+    }
+
+    [System.Runtime.Serialization.DataContractAttribute()]
+    public class SetSMSAuthenticationCommand : BaseCommand {
+    }
+
+    [System.Runtime.Serialization.DataContractAttribute()]
+    public class SetPushToAuthenticateCommand : BaseCommand {
+    }
+
+    [System.Runtime.Serialization.DataContractAttribute()]
+    public class CreateDivisionCommand : BaseCommand {
+    }
+
+    [System.Runtime.Serialization.DataContractAttribute()]
+    public class CreateLocationCommand : BaseCommand {
+    }
+
+    [System.Runtime.Serialization.DataContractAttribute()]
+    public class CreateDepartmentCommand : BaseCommand {
+    }
+
+    [System.Runtime.Serialization.DataContractAttribute()]
+    public class DeleteDivisionCommand : BaseCommand {
+    }
+
+    [System.Runtime.Serialization.DataContractAttribute()]
+    public class DeleteLocationCommand : BaseCommand {
+    }
+
+    [System.Runtime.Serialization.DataContractAttribute()]
+    public class DeleteDepartmentCommand : BaseCommand {
+    }
+
+    [System.Runtime.Serialization.DataContractAttribute()]
+    public class UpdateDivisionCommand : BaseCommand {
+    }
+
+    [System.Runtime.Serialization.DataContractAttribute()]
+    public class UpdateLocationCommand : BaseCommand {
+    }
+
+    [System.Runtime.Serialization.DataContractAttribute()]
+    public class UpdateDepartmentCommand : BaseCommand {
+    }
+
+    [System.Runtime.Serialization.DataContractAttribute()]
+    public class SetDesktopsCommand : BaseCommand {
+    }
+
+    [System.Runtime.Serialization.DataContractAttribute()]
+    public class DeleteEntityCommand : BaseCommand {
+    }
+
+    [System.Runtime.Serialization.DataContractAttribute()]
+    public class CreateContactCommand : BaseCommand {
+    }
+
+    [System.Runtime.Serialization.DataContractAttribute()]
+    public class CreateDistributionListCommand : BaseCommand {
+    }
+
+    [System.Runtime.Serialization.DataContractAttribute()]
+    public class CreateFunctionGroupCommand : BaseCommand {
+    }
+
+    [System.Runtime.Serialization.DataContractAttribute()]
+    public class CreateGroupCommand : BaseCommand {
+    }
+
+    [System.Runtime.Serialization.DataContractAttribute()]
+    public class CreateGroupShareCommand : BaseCommand {
+    }
+
+    [System.Runtime.Serialization.DataContractAttribute()]
+    public class CreateLocalAdminCommand : BaseCommand {
+    }
+
+    [System.Runtime.Serialization.DataContractAttribute()]
+    public class CreateRoomMailboxCommand : BaseCommand {
+    }
+
+    [System.Runtime.Serialization.DataContractAttribute()]
+    public class CreateServiceAccountCommand : BaseCommand {
+    }
+
+    [System.Runtime.Serialization.DataContractAttribute()]
+    public class CreateSharedMailboxCommand : BaseCommand {
+    }
+
+    [System.Runtime.Serialization.DataContractAttribute()]
+    public class CreateSubShareCommand : BaseCommand {
+    }
+
+    [System.Runtime.Serialization.DataContractAttribute()]
+    public class ResetPasswordSMSCommand : BaseCommand {
+    }
+
+    [System.Runtime.Serialization.DataContractAttribute()]
+    public class ModifyADAttributeCommand : BaseCommand {
     }
 }

@@ -112,4 +112,168 @@ namespace GaldaRen.QueryService {
         [System.Runtime.Serialization.EnumMemberAttribute()]
         AutoMap = 5,
     }
+
+    [System.Runtime.Serialization.DataContractAttribute()]
+    public class ADAttributeQuery {
+    }
+
+    [System.Runtime.Serialization.DataContractAttribute()]
+    public class ADMultipleAttributeQuery {
+    }
+
+    [System.Runtime.Serialization.DataContractAttribute()]
+    public class UsersMultipleAttributeQuery {
+    }
+
+    [System.Runtime.Serialization.DataContractAttribute()]
+    public class ObjectIdentity {
+    }
+
+    [System.Runtime.Serialization.DataContractAttribute()]
+    public class EmailAliasQuery {
+    }
+
+    [System.Runtime.Serialization.DataContractAttribute()]
+    public class OutOfOfficeQuery {
+    }
+
+    [System.Runtime.Serialization.DataContractAttribute()]
+    public class PrimaryEmailQuery {
+    }
+
+    [System.Runtime.Serialization.DataContractAttribute()]
+    public class LogActionQuery {
+    }
+
+    [System.Runtime.Serialization.DataContractAttribute()]
+    public class LogEntryQuery {
+    }
+
+    [System.Runtime.Serialization.DataContractAttribute()]
+    public class BartRoleQuery {
+    }
+
+    [System.Runtime.Serialization.DataContractAttribute()]
+    public class BartRolesQuery {
+    }
+
+    [System.Runtime.Serialization.DataContractAttribute()]
+    public class IsAuthorizedQuery {
+    }
+
+    [System.Runtime.Serialization.DataContractAttribute()]
+    public class ResourceAuthorizationQuery {
+    }
+
+    [System.Runtime.Serialization.DataContractAttribute()]
+    public class ResourceQuery {
+    }
+
+    [System.Runtime.Serialization.DataContractAttribute()]
+    public class UserAuthorizationQuery {
+    }
+
+    [System.Runtime.Serialization.DataContractAttribute()]
+    public class ResourceResponse {
+    }
+
+    [System.Runtime.Serialization.DataContractAttribute()]
+    public class ResourceModel {
+    }
+
+    [System.Runtime.Serialization.DataContractAttribute()]
+    public class CustomAttributeModel {
+    }
+
+    [System.Runtime.Serialization.DataContractAttribute()]
+    public class AuthorizeUserRequestLocalAdminTimeslotQuery {
+    }
+
+    [System.Runtime.Serialization.DataContractAttribute()]
+    public class MobileAppAuthenticationQuery {
+    }
+
+    [System.Runtime.Serialization.DataContractAttribute()]
+    public class PushToAuthenticateQuery {
+    }
+
+    [System.Runtime.Serialization.DataContractAttribute()]
+    public class SMSAuthenticationQuery {
+    }
+
+    [System.Runtime.Serialization.DataContractAttribute()]
+    public class FeatureQuery {
+    }
+
+    [System.Runtime.Serialization.DataContractAttribute()]
+    public class PasswordExpirationDateQuery {
+    }
+
+    [System.Runtime.Serialization.DataContractAttribute()]
+    public class MustPasswordBeChangedAtNextLogonQuery {
+    }
+
+    [System.Runtime.Serialization.DataContractAttribute()]
+    public class IsUserAccountLockedQuery {
+    }
+
+    [System.Runtime.Serialization.DataContractAttribute()]
+    public class ManagerQuery {
+    }
+
+    [System.Runtime.Serialization.DataContractAttribute()]
+    public class IsUserActiveQuery {
+    }
+
+    [System.Runtime.Serialization.DataContractAttribute()]
+    public class UserQuery {
+    }
+
+    [System.Runtime.Serialization.DataContractAttribute()]
+    public class DesktopQuery {
+    }
+
+    [System.Runtime.Serialization.DataContractAttribute()]
+    public class FeatureQuery1 {
+    }
+
+    [System.Runtime.Serialization.DataContractAttribute()]
+    public class PersonaQuery {
+    }
+
+    [System.Runtime.Serialization.DataContractAttribute()]
+    public class CustomAttributesQuery {
+    }
+
+    [System.Runtime.Serialization.DataContractAttribute()]
+    public class DepartmentQuery {
+    }
+
+    [System.Runtime.Serialization.DataContractAttribute()]
+    public class DivisionQuery {
+    }
+
+    [System.Runtime.Serialization.DataContractAttribute()]
+    public class LocationQuery {
+    }
+
+    [System.Runtime.Serialization.DataContractAttribute()]
+    public class IdentityModel {
+    }
+
+    [System.Runtime.Serialization.DataContractAttribute()]
+    public class OutOfOfficeModel {
+    }
+
+    [System.Runtime.Serialization.DataContractAttribute()]
+    public class LogEntry {
+    }
+
+    [System.Runtime.Serialization.DataContractAttribute()]
+    public class BartRoleModel {
+    }
+
+    [System.Runtime.Serialization.DataContractAttribute()]
+    public class PersonaModel {
+    }
 }
