@@ -1,4 +1,21 @@
 namespace GaldaRen.CommandService {
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    public class CommandServiceClient : System.ServiceModel.ClientBase<CommandService>, CommandService {
+        
+        public CommandServiceClient(System.ServiceModel.Channels.Binding binding, System.ServiceModel.EndpointAddress remoteAddress) : 
+                base(binding, remoteAddress) {
+        }
+        
+        public void Execute(object command) {
+            base.Channel.Execute(command);
+        }
+        
+        public System.Threading.Tasks.Task ExecuteAsync(object command) {
+            return base.Channel.ExecuteAsync(command);
+        }
+    }
+
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     [System.ServiceModel.ServiceContractAttribute(Namespace="http://bart.ws/v2", ConfigurationName="CommandService.CommandService")]
     public interface CommandService {

@@ -22,6 +22,23 @@ namespace GaldaRen.QueryService {
         MailAddress = 5,
     }
 
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    public class QueryServiceClient : System.ServiceModel.ClientBase<QueryService>, QueryService {
+        
+        public QueryServiceClient(System.ServiceModel.Channels.Binding binding, System.ServiceModel.EndpointAddress remoteAddress) : 
+                base(binding, remoteAddress) {
+        }
+        
+        public object Execute(object query) {
+            return base.Channel.Execute(query);
+        }
+        
+        public System.Threading.Tasks.Task<object> ExecuteAsync(object query) {
+            return base.Channel.ExecuteAsync(query);
+        }
+    }
+
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     [System.ServiceModel.ServiceContractAttribute(Namespace="http://bart.ws/v2", ConfigurationName="QueryService.QueryService")]
     public interface QueryService {
