@@ -30,7 +30,7 @@ namespace WebService
         }
 
         // Starts listening on the prefix (for example http://127.0.0.1:8080/) and answers every path in the background.
-        public static HttpListener Start(string prefix)
+        public static void Start(string prefix)
         {
             var listener = new HttpListener();
             listener.Prefixes.Add(prefix);
@@ -43,7 +43,6 @@ namespace WebService
                     _ = Task.Run(() => Answer(context));
                 }
             });
-            return listener;
         }
 
         static void Answer(HttpListenerContext context)
